@@ -68,7 +68,7 @@ namespace ZendeTra
             if (m_vdDokument.FileName != "")
             {
                 LBL_Datei_Wert.Text = Path.GetFileName(m_vdDokument.FileName);
-                TXT_Verzeichniss_Wert.Text = Path.GetDirectoryName(m_vdDokument.FileName);
+                TXT_Verzeichnis_Wert.Text = Path.GetDirectoryName(m_vdDokument.FileName);
             }
             // An InsUnits name missing from Einheiten gives -1, which leaves the combo with no
             // selection.
@@ -76,7 +76,7 @@ namespace ZendeTra
             LBL_Version_Wert.Text = m_vdDokument.Version;
             // Assigning Checked raises CheckedChanged when the value changes, which writes it back
             // and regenerates the drawing.
-            CHK_LinienStearke.Checked = m_vdDokument.LineWeightDisplay ;
+            CHK_LinienStaerke.Checked = m_vdDokument.LineWeightDisplay ;
         }
 
         #endregion Form Ereignisse
@@ -158,15 +158,15 @@ namespace ZendeTra
             Maincontroller.Daten.Laendereinstellung.UebersetzeObjekt("DateiInfo_", LBL_Version);
             Maincontroller.Daten.Laendereinstellung.UebersetzeObjekt("DateiInfo_", LBL_Verzeichnis);        
             Maincontroller.Daten.Laendereinstellung.UebersetzeObjekt("DateiInfo_", LBL_LinienStaerke);
-            CHK_LinienStearke.Text = Maincontroller.Daten.Laendereinstellung.UebersetzeText("DateiInfo_CHK_LinienStaerke");
+            CHK_LinienStaerke.Text = Maincontroller.Daten.Laendereinstellung.UebersetzeText("DateiInfo_CHK_LinienStaerke");
         }
 
         #endregion Sprachumschalter
 
-        private void CHK_LinienStearke_CheckedChanged(object sender, EventArgs e)
+        private void CHK_LinienStaerke_CheckedChanged(object sender, EventArgs e)
         {
             // Applied at once; neither OK nor Cancel touches this setting afterwards.
-            m_vdDokument.LineWeightDisplay = CHK_LinienStearke.Checked;
+            m_vdDokument.LineWeightDisplay = CHK_LinienStaerke.Checked;
             m_vdDokument.CommandAction.RegenAll();
         }
 
@@ -183,12 +183,12 @@ namespace ZendeTra
         private Label LBL_Version;
         private Label LBL_Datei_Wert;
         private Label LBL_Version_Wert;
-        private TextBox TXT_Verzeichniss_Wert;
+        private TextBox TXT_Verzeichnis_Wert;
         private Label LBL_Kopf;
         private OBMENO_Controls.CustomButton BTN_Abbruch;
         private OBMENO_Controls.CustomButton BTN_OK;
         private Label LBL_LinienStaerke;
-        private CheckBox CHK_LinienStearke;
+        private CheckBox CHK_LinienStaerke;
 
         protected override void Dispose(bool disposing)
         {
@@ -213,11 +213,11 @@ namespace ZendeTra
             this.LBL_Version = new System.Windows.Forms.Label();
             this.LBL_Datei_Wert = new System.Windows.Forms.Label();
             this.LBL_Version_Wert = new System.Windows.Forms.Label();
-            this.TXT_Verzeichniss_Wert = new System.Windows.Forms.TextBox();
+            this.TXT_Verzeichnis_Wert = new System.Windows.Forms.TextBox();
             this.BTN_Abbruch = new OBMENO_Controls.CustomButton();
             this.BTN_OK = new OBMENO_Controls.CustomButton();
             this.LBL_LinienStaerke = new System.Windows.Forms.Label();
-            this.CHK_LinienStearke = new System.Windows.Forms.CheckBox();
+            this.CHK_LinienStaerke = new System.Windows.Forms.CheckBox();
             ((System.ComponentModel.ISupportInitialize)(this.PIC_OBMENO_Logo)).BeginInit();
             this.SuspendLayout();
             // 
@@ -323,16 +323,16 @@ namespace ZendeTra
             this.LBL_Version_Wert.Text = "Version";
             this.LBL_Version_Wert.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // TXT_Verzeichniss_Wert
+            // TXT_Verzeichnis_Wert
             // 
-            this.TXT_Verzeichniss_Wert.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.TXT_Verzeichniss_Wert.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.TXT_Verzeichniss_Wert.Location = new System.Drawing.Point(136, 92);
-            this.TXT_Verzeichniss_Wert.Multiline = true;
-            this.TXT_Verzeichniss_Wert.Name = "TXT_Verzeichniss_Wert";
-            this.TXT_Verzeichniss_Wert.ReadOnly = true;
-            this.TXT_Verzeichniss_Wert.Size = new System.Drawing.Size(471, 42);
-            this.TXT_Verzeichniss_Wert.TabIndex = 177;
+            this.TXT_Verzeichnis_Wert.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.TXT_Verzeichnis_Wert.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TXT_Verzeichnis_Wert.Location = new System.Drawing.Point(136, 92);
+            this.TXT_Verzeichnis_Wert.Multiline = true;
+            this.TXT_Verzeichnis_Wert.Name = "TXT_Verzeichnis_Wert";
+            this.TXT_Verzeichnis_Wert.ReadOnly = true;
+            this.TXT_Verzeichnis_Wert.Size = new System.Drawing.Size(471, 42);
+            this.TXT_Verzeichnis_Wert.TabIndex = 177;
             // 
             // BTN_Abbruch
             // 
@@ -400,17 +400,17 @@ namespace ZendeTra
             this.LBL_LinienStaerke.TabIndex = 178;
             this.LBL_LinienStaerke.Text = "Linienstärke";
             // 
-            // CHK_LinienStearke
+            // CHK_LinienStaerke
             // 
-            this.CHK_LinienStearke.AutoSize = true;
-            this.CHK_LinienStearke.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.CHK_LinienStearke.Location = new System.Drawing.Point(133, 215);
-            this.CHK_LinienStearke.Name = "CHK_LinienStearke";
-            this.CHK_LinienStearke.Size = new System.Drawing.Size(82, 20);
-            this.CHK_LinienStearke.TabIndex = 179;
-            this.CHK_LinienStearke.Text = "sichtbar";
-            this.CHK_LinienStearke.UseVisualStyleBackColor = true;
-            this.CHK_LinienStearke.CheckedChanged += new System.EventHandler(this.CHK_LinienStearke_CheckedChanged);
+            this.CHK_LinienStaerke.AutoSize = true;
+            this.CHK_LinienStaerke.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.CHK_LinienStaerke.Location = new System.Drawing.Point(133, 215);
+            this.CHK_LinienStaerke.Name = "CHK_LinienStaerke";
+            this.CHK_LinienStaerke.Size = new System.Drawing.Size(82, 20);
+            this.CHK_LinienStaerke.TabIndex = 179;
+            this.CHK_LinienStaerke.Text = "sichtbar";
+            this.CHK_LinienStaerke.UseVisualStyleBackColor = true;
+            this.CHK_LinienStaerke.CheckedChanged += new System.EventHandler(this.CHK_LinienStaerke_CheckedChanged);
             // 
             // DateiInfo
             // 
@@ -418,9 +418,9 @@ namespace ZendeTra
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(619, 331);
             this.ControlBox = false;
-            this.Controls.Add(this.CHK_LinienStearke);
+            this.Controls.Add(this.CHK_LinienStaerke);
             this.Controls.Add(this.LBL_LinienStaerke);
-            this.Controls.Add(this.TXT_Verzeichniss_Wert);
+            this.Controls.Add(this.TXT_Verzeichnis_Wert);
             this.Controls.Add(this.LBL_Version_Wert);
             this.Controls.Add(this.LBL_Datei_Wert);
             this.Controls.Add(this.LBL_Version);

@@ -56,10 +56,10 @@ public class DateiInfoTests
         Zeigen(new DateiInfo(Plan), Dialog =>
         {
             Assert.Equal("Plan.dxf", Element<Label>(Dialog, "LBL_Datei_Wert").Text);
-            Assert.Equal(Path.GetDirectoryName(Plan.FileName), Element<TextBox>(Dialog, "TXT_Verzeichniss_Wert").Text);
+            Assert.Equal(Path.GetDirectoryName(Plan.FileName), Element<TextBox>(Dialog, "TXT_Verzeichnis_Wert").Text);
             Assert.Equal("AC1027", Element<Label>(Dialog, "LBL_Version_Wert").Text);
             Assert.Equal("Meter", Element<ComboBox>(Dialog, "CBO_Massstab").Text);
-            Assert.True(Element<CheckBox>(Dialog, "CHK_LinienStearke").Checked);
+            Assert.True(Element<CheckBox>(Dialog, "CHK_LinienStaerke").Checked);
         });
     }
 
@@ -71,7 +71,7 @@ public class DateiInfoTests
         Zeigen(Dialog, d =>
         {
             Assert.Equal("Datei", Element<Label>(d, "LBL_Datei_Wert").Text);
-            Assert.Equal("", Element<TextBox>(d, "TXT_Verzeichniss_Wert").Text);
+            Assert.Equal("", Element<TextBox>(d, "TXT_Verzeichnis_Wert").Text);
         });
     }
 
@@ -83,7 +83,7 @@ public class DateiInfoTests
             Zeigen(new DateiInfo(PlanOeffnen(4, 0), "EN"), Dialog =>
             {
                 Assert.Equal("File info", Element<Label>(Dialog, "LBL_Kopf").Text);
-                Assert.Equal("visible", Element<CheckBox>(Dialog, "CHK_LinienStearke").Text);
+                Assert.Equal("visible", Element<CheckBox>(Dialog, "CHK_LinienStaerke").Text);
                 Assert.Equal("Millimeters", Element<ComboBox>(Dialog, "CBO_Massstab").Text);
             });
             Zeigen(new DateiInfo(PlanOeffnen(4, 0)), Dialog => Assert.Equal("Unit", Element<Label>(Dialog, "LBL_Massstab").Text));
@@ -141,10 +141,10 @@ public class DateiInfoTests
         Zeigen(new DateiInfo(Plan), Dialog =>
         {
             int Vorher = Plan.CommandAction.RegenAllAufrufe;
-            Element<CheckBox>(Dialog, "CHK_LinienStearke").Checked = true;
+            Element<CheckBox>(Dialog, "CHK_LinienStaerke").Checked = true;
             Assert.True(Plan.LineWeightDisplay);
             Assert.Equal(Vorher + 1, Plan.CommandAction.RegenAllAufrufe);
-            Element<CheckBox>(Dialog, "CHK_LinienStearke").Checked = false;
+            Element<CheckBox>(Dialog, "CHK_LinienStaerke").Checked = false;
             Assert.False(Plan.LineWeightDisplay);
         });
     }
