@@ -3,10 +3,6 @@
 // its redraws. It draws nothing.
 using System.IO;
 
-namespace VectorDraw.Geometry
-{
-}
-
 namespace VectorDraw.Professional.vdObjects
 {
     public class vdDocument
